@@ -36,9 +36,7 @@ namespace NetProtocol {
 
         // 获取消息包头的总长
         public int GetCSHeadLen() {
-            // The fixed part is 4+2+4+4+8+1+4 = 27 bytes as Encode writes it, so this 23 does not
-            // match the bytes written.
-            return (23 + m_iOptLength);
+            return (27 + m_iOptLength);
         }
 
         /////////////////////////////
@@ -145,6 +143,16 @@ namespace NetProtocol {
         }
 
         public void Print() {
+            msgbase.PRINT("[{0}]--------------------CCSHead--------------------\n", msgbase.GetCurDateTimeStr());
+            msgbase.PRINT("m_nTotalLength:{0}\n", m_nTotalLength);
+            msgbase.PRINT("m_nVer:{0}\n", m_nVer);
+            msgbase.PRINT("m_iSeq:{0}\n", m_iSeq);
+            msgbase.PRINT("m_nDialogID:{0}\n", m_nDialogID);
+            msgbase.PRINT("m_unUin:{0}\n", m_unUin);
+            msgbase.PRINT("m_byBodyFlag:{0}\n", m_byBodyFlag);
+            msgbase.PRINT("m_iOptLength:{0}\n", m_iOptLength);
+            msgbase.PrintBin(m_abyOption, m_iOptLength);
+            msgbase.PRINT("------------------------------------------------\n");
         }
     }//end CCSHead
 } //end namespace

@@ -136,6 +136,17 @@ namespace NetProtocol
         }
         public void Print()
         {
+            msgbase.PRINT("[{0}]--------------------CMsgHead--------------------\n", msgbase.GetCurDateTimeStr());
+            msgbase.PRINT("m_ullTimeStamp:{0}\n", m_ullTimeStamp);
+            msgbase.PRINT("m_sMagic:{0}\n", m_sMagic);
+            msgbase.PRINT("m_sMsgID:{0}\n", m_sMsgID);
+            msgbase.PRINT("m_sMsgType:{0}\n", m_sMsgType);
+            msgbase.PRINT("m_iMsgSeq:{0}\n", m_iMsgSeq);
+            msgbase.PRINT("m_bSrcFE:{0}\n", m_bSrcFE);
+            msgbase.PRINT("m_bDstFE:{0}\n", m_bDstFE);
+            msgbase.PRINT("m_sSrcID:{0}\n", m_sSrcID);
+            msgbase.PRINT("m_sDstID:{0}\n", m_sDstID);
+            msgbase.PRINT("------------------------------------------------\n");
         }
     }//end CMsgHead
 }//end namespace

@@ -1,6 +1,5 @@
 using System.Net.Sockets;
 using System.Security.Cryptography;
-using Common.Utility;
 
 namespace NetProtocol
 {

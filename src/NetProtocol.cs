@@ -1,7 +1,6 @@
 using System.IO;
 using System.Net.Sockets;
 using System.Security.Cryptography;
-using Common.Utility;
 
 namespace NetProtocol
 {

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using NetProtocol;
 using Xunit;
 
 namespace NetProtocol.Tests

@@ -1,5 +1,4 @@
 using System.IO;
-using NetProtocol;
 using Xunit;
 
 namespace NetProtocol.Tests

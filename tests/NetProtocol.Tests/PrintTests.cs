@@ -1,6 +1,5 @@
 using System.IO;
 using System.Text;
-using NetProtocol;
 using Xunit;
 
 namespace NetProtocol.Tests

@@ -81,7 +81,7 @@ namespace NetProtocol {
 
             if (0 < m_iOptLength)
             {
-                iLenOut = encoder.EncodeMem(memorystream, m_abyOption, (Int16)m_iOptLength);
+                iLenOut = encoder.EncodeMem(memorystream, m_abyOption, m_iOptLength);
                 sOutLength += iLenOut;
             }
 
@@ -131,7 +131,7 @@ namespace NetProtocol {
 
             if (0 < m_iOptLength)
             {
-                iLenRead = encoder.DecodeMem(memorystream, m_abyOption, (Int16)m_iOptLength);
+                iLenRead = encoder.DecodeMem(memorystream, m_abyOption, m_iOptLength);
                 iLenNeedToDecode -= iLenRead;
             }
 

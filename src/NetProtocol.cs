@@ -596,7 +596,7 @@ namespace NetProtocol
 		  int i = 0; 
 		  while(i < length)
 		  {
-			  s = encoder.EncodeByte(memorystream, buffer[i]); ;
+			  s = encoder.EncodeByte(memorystream, buffer[i]);
 			  sOutLength += s;
 
 			  i++;
@@ -640,7 +640,7 @@ namespace NetProtocol
 			  // returned count falls short of 4 + length.
 			  if(sInLength>=1)
 			  {
-				  s = encoder.DecodeByte(memorystream, ref buffer[i]); ;
+				  s = encoder.DecodeByte(memorystream, ref buffer[i]);
 				  sInLength -= s;
 				  sTotalIn += s;
 			  }

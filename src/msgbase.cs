@@ -29,7 +29,7 @@ namespace NetProtocol
         {
             // This takes the first general short date and time pattern of the current culture, so
             // the output depends on the locale.
-            return DateTime.Now.GetDateTimeFormats('g')[0].ToString();
+            return DateTime.Now.GetDateTimeFormats('g')[0];
         }
         public static void PrintBin(byte[] buffer, int iLength)
         {

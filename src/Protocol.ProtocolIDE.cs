@@ -27,7 +27,7 @@ namespace NetProtocol {
         ENUM_TaskGuidType_Senior = 14,	//高级场
         ENUM_TaskGuidType_Shop = 15,	//商城
         /// <summary>
-        /// Implicitly 16, one past ENUM_TaskGuideType_Shop. Inserting an entry above this line
+        /// Implicitly 16, one past ENUM_TaskGuidType_Shop. Inserting an entry above this line
         /// without an explicit value would shift it.
         /// </summary>
         ENUM_Position,					// 定位

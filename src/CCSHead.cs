@@ -1,6 +1,4 @@
-using System;
 using System.IO;
-using System.Net;//大小端转换
 
 namespace NetProtocol {
 	/// <summary>

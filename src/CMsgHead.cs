@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Net;//大小端转换
 
 
 namespace NetProtocol

@@ -1,6 +1,3 @@
-using System.Net.Sockets;
-using System.Security.Cryptography;
-
 namespace NetProtocol
 {
 	/* 设置大开关或小开关 */

@@ -1,6 +1,3 @@
-using System.Net.Sockets;
-using System.Security.Cryptography;
-
 namespace NetProtocol
 {
 	/********== tagEM_Account_Type 帐户类型 ==========*/

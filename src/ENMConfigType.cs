@@ -1,6 +1,3 @@
-using System.Net.Sockets;
-using System.Security.Cryptography;
-
 namespace NetProtocol
 {
 	//外部请求的配置类型枚举

@@ -1,6 +1,3 @@
-using System.Net.Sockets;
-using System.Security.Cryptography;
-
 namespace NetProtocol
 {
 	/*========== tagEM_TopListType 排行榜类型 ==========*/

@@ -1,6 +1,4 @@
 using System.IO;
-using System.Net.Sockets;
-using System.Security.Cryptography;
 
 namespace NetProtocol
 {

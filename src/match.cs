@@ -1,6 +1,3 @@
-using System.Net.Sockets;
-using System.Security.Cryptography;
-
 namespace NetProtocol
 {
 	//=====比赛事件枚举类型定义，不能随便增删修改=========//

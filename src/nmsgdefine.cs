@@ -1,6 +1,3 @@
-using System.Net.Sockets;
-using System.Security.Cryptography;
-
 namespace NetProtocol
 {
 	/*========== tagEM_MsgType 消息类型(服务类型) ==========*/

@@ -1,6 +1,3 @@
-using System.Net.Sockets;
-using System.Security.Cryptography;
-
 namespace NetProtocol
 {
 	/*========== tagEM_Merchandise_Type 商品类型 ==========*/

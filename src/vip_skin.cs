@@ -1,6 +1,3 @@
-using System.Net.Sockets;
-using System.Security.Cryptography;
-
 namespace NetProtocol
 {
 	/*========== tagEM_Skin_Params 皮肤参数 ==========*/
